@@ -1,5 +1,5 @@
 using Melmera;
-using Melmera.Game.GameTimerManager;
+using static Melmera.Game.GameTimerManager;
 
 public class DateTimeLogic : IGameTimerDateTime
 {

@@ -26,5 +26,6 @@ namespace Melmera
         EasyInOut,
         SmootherInOut,
         HalfOut,
+        Elastic,
     }
 }

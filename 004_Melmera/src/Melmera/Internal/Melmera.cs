@@ -25,7 +25,7 @@ namespace Melmera.Internal
 		 var className = classType.Name;
 		 if (Application.isEditor) {
 			var melmeraClassAttribute = classType.GetClassAttribute<MelmeraClass> (false);
-			if (melmeraClassAttribute != null && melmeraClassAttribute.type != MelmeraClassType.Service) {
+			if (melmeraClassAttribute != null && melmeraClassAttribute.type != GeneralClassType.Service) {
 			   // In the editor, tagged classes other than services get their name wrapped in a
 			   // rich-text color tag, using customColor when set and defaultLogColor otherwise.
 			   className = "<color=#" + (melmeraClassAttribute.customColor ?? melmeraClassAttribute.defaultLogColor).ToHex () + ">" + className + "</color>";

@@ -76,7 +76,7 @@ namespace Melmera.Internal
     }
 
     /// <summary>
-    /// Values are single bits with 1 &lt;&lt; 4 and 1 &lt;&lt; 5 unused. There is no [Flags]
+    /// Values are single bits with 1 &lt;&lt; 5 unused. There is no [Flags]
     /// attribute, and the color switch matches single values only.
     /// </summary>
     public enum GeneralClassType
@@ -88,6 +88,8 @@ namespace Melmera.Internal
 
         StaticController = 1 << 2,
         InstantiatedController = 1 << 3,
+
+        Service = 1 << 4,
 
         Abstract = 1 << 6,
 
