@@ -145,6 +145,22 @@ namespace UnityEngine
 
         public Vector3 localPosition { get; set; }
 
+        public int childCount { get { return children.Count; } }
+
+        public Transform GetChild(int index) { return children[index]; }
+
+        /// <summary>The descendant at that path of child names ("a/b"), or null.</summary>
+        public Transform Find(string path)
+        {
+            Transform found = this;
+            foreach (string name in path.Split('/'))
+            {
+                found = found.children.Find(c => c.gameObject.name == name);
+                if (found is null) return null;
+            }
+            return found;
+        }
+
         public Transform parent
         {
             get { return m_parent; }

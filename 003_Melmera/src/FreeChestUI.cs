@@ -762,7 +762,7 @@ public class FreeChestUI : AbsNGUIPanel
 		Singleton<SetUpMatch>.instance.PlayClickSound();
 		unlockingSlot = (sbyte)m_curSlot.Value;
 		unlockSkipTimes = 0;
-		m_timer.SetInterval(m_curChest.chest.openSecconds);
+		m_timer.SetInterval(TimeSpan.FromSeconds(m_curChest.chest.openSecconds));
 		m_timer.Set(0);
 		Hide();
 		UpdateChestSlots();

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+/// <summary>The menu's map; touchScroll tells whether a touch may scroll it.</summary>
+public class MapScroller : MonoBehaviour
+{
+	public bool touchScroll = true;
+}
