@@ -56,7 +56,9 @@ public static class MenuScene
             NGChest chest = Chest(slot.gameObject);
             var tween = Add<UITweener>(slot.gameObject, "Tween");
             object s = System.Activator.CreateInstance(slotType, true);
-            Set(s, "m_labels", new[] { Label(slot.gameObject, "Empty"), Label(chest.gameObject, "Tap"), Label(chest.gameObject, "Status"), Label(chest.gameObject, "Cost") });
+            UILabel empty = Label(slot.gameObject, "Empty");
+            empty.text = "(empty)";
+            Set(s, "m_labels", new[] { empty, Label(chest.gameObject, "Tap"), Label(chest.gameObject, "Status"), Label(chest.gameObject, "Cost") });
             Set(s, "m_chestGO", chest.gameObject);
             Set(s, "m_bgSprite", slot);
             Set(s, "m_chest", chest);
