@@ -23,7 +23,7 @@ public class ExampleTests : IDisposable
     {
         File.WriteAllText(m_save, "{ \"gold\": 100, \"chest0\": 0 }");
         var output = new StringWriter();
-        Console.SetIn(new StringReader("tap ChestSlot1\nwait 1.6\nkey space\nquit\n"));
+        Console.SetIn(new StringReader("tap ChestSlot1\nkey space\nwait 3.5\nquit\n"));
         Console.SetOut(output);
         Program.Main(new[] { m_save });
         string shown = output.ToString();
