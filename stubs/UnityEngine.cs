@@ -36,8 +36,6 @@ namespace UnityEngine
 
         public static bool operator !=(Object a, Object b) { return !(a == b); }
 
-        public static implicit operator bool(Object obj) { return obj != null; }
-
         public override bool Equals(object other) { return ReferenceEquals(this, other); }
 
         public override int GetHashCode() { return base.GetHashCode(); }
