@@ -65,7 +65,6 @@ public class Profile
 	#region Cards
 	public class Card
 	{
-		public ushort id;
 		public int quantity;
 		public int level;
 	}
@@ -74,7 +73,7 @@ public class Profile
 	public Card GetCard(ushort id)
 	{
 		if (!PlayerPrefs.HasKey("card" + id)) return null;
-		return new Card { id = id, quantity = PlayerPrefs.GetInt("card" + id), level = PlayerPrefs.GetInt("cardLevel" + id) };
+		return new Card { quantity = PlayerPrefs.GetInt("card" + id), level = PlayerPrefs.GetInt("cardLevel" + id) };
 	}
 
 	public void AddCards(ushort id, int amount, bool save) { Add("card" + id, amount, save); }
