@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Melmera.Game;
@@ -9,8 +10,15 @@ using UnityEngine;
 /// </summary>
 public static class MenuScene
 {
+    /// <summary>Each button of the scene by the handler it calls, with the script that handler belongs to.</summary>
+    public static readonly Dictionary<string, KeyValuePair<GameObject, MonoBehaviour>> buttons = new Dictionary<string, KeyValuePair<GameObject, MonoBehaviour>>();
+
+    /// <summary>The popups, lowest first: an open one lies over every button that is not under it or a higher one.</summary>
+    public static GameObject[] popups;
+
     public static FreeChestUI Load(string timeServer)
     {
+        buttons.Clear();
         var root = new GameObject("Menu");
         root.SetActive(false);
         Add<GameTimerManager>(root, "GameTimerManager");
@@ -22,7 +30,9 @@ public static class MenuScene
         Set(popup, "m_window", window);
         Set(popup, "m_titleLabel", Label(window, "Title"));
         Set(popup, "m_messageLabel", Label(window, "Message"));
-        Set(popup, "m_buttonLabel", Label(window, "Button"));
+        UILabel close = Label(window, "Button");
+        Set(popup, "m_buttonLabel", close);
+        Button(close.gameObject, popup, "Close");
 
         var setUp = Add<SetUpMatch>(root, "SetUpMatch");
         Set(setUp, "m_timeServer", timeServer);
@@ -41,6 +51,7 @@ public static class MenuScene
 
         var panel = Add<FreeChestUI>(root, "FreeChestUI");
         BuildFreeChestUI(panel);
+        popups = new[] { panel.transform.Find("Popup").gameObject, window };
         root.SetActive(true);
         return panel;
     }
@@ -53,6 +64,7 @@ public static class MenuScene
         for (int i = 0; i < 3; i++)
         {
             var slot = Add<UISprite>(go, "Slot" + (i + 1));
+            Button(slot.gameObject, panel, "ChestSlot" + (i + 1));
             NGChest chest = Chest(slot.gameObject);
             var tween = Add<UITweener>(slot.gameObject, "Tween");
             object s = System.Activator.CreateInstance(slotType, true);
@@ -74,12 +86,18 @@ public static class MenuScene
         Set(panel, "m_popup", popup);
         Set(panel, "m_tweenLight", Add<TweenLight>(popup, "Light"));
         Set(panel, "m_chestAnimator", Add<Animator>(popup, "Animator"));
-        Set(panel, "m_chestAnimator2", Chest(popup));
+        NGChest chestShown = Chest(popup);
+        Set(panel, "m_chestAnimator2", chestShown);
+        Button(chestShown.gameObject, panel, "OpenChest");
+        Button(Child(popup, "Close"), panel, "HideButton");
         var buttons = Add<UIGrid>(popup, "Buttons");
         GameObject unlock = Child(buttons.gameObject, "Unlock");
         unlock.AddComponent<UIButton>();
         GameObject openNow = Child(buttons.gameObject, "OpenNow"), video = Child(buttons.gameObject, "Video"), timer = Child(buttons.gameObject, "Timer");
         Set(panel, "m_chestUIContent", new[] { unlock, openNow, video, timer });
+        Button(unlock, panel, "UnlockChest");
+        Button(openNow, panel, "UnlockChestNow");
+        Button(video, panel, "RewardedVideo");
         Set(panel, "m_buttonsGrid", buttons);
         var contents = Add<UIGrid>(popup, "Contents");
         Set(panel, "m_labels", new[] { Label(timer, "Label"), Label(unlock, "Label"), Label(openNow, "Label"), Label(openNow, "Cost"), Label(video, "Label"),
@@ -107,6 +125,7 @@ public static class MenuScene
 
         GameObject open = Child(popup, "Rewards", false);
         Set(panel, "m_openContainer", open);
+        Button(open, panel, "NextReward");
         var rewardTweens = new[] { Add<UITweener>(open, "Tween0"), Add<UITweener>(open, "Tween1"), Add<UITweener>(open, "Tween2"), Add<UITweener>(open, "Tween3") };
         rewardTweens[0].onFinished += panel.OnRewardTweenEnd;
         Set(panel, "m_rewardTweens", rewardTweens);
@@ -153,6 +172,11 @@ public static class MenuScene
     }
 
     static UILabel Label(GameObject parent, string name) { return Add<UILabel>(parent, name); }
+
+    static void Button(GameObject button, MonoBehaviour target, string handler)
+    {
+        buttons[handler] = new KeyValuePair<GameObject, MonoBehaviour>(button, target);
+    }
 
     /// <summary>Fills a serialized field, as the scene file would.</summary>
     static void Set(object target, string field, object value)

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using Melmera;
@@ -26,7 +28,7 @@ public static class Program
             while ((line = Console.ReadLine()) != null && line.Trim() != "quit")
             {
                 string[] words = line.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries);
-                if (words.Length == 2 && words[0] == "tap") Tap(panel, words[1]);
+                if (words.Length == 2 && words[0] == "tap") Tap(words[1]);
                 else if (words.Length == 2 && words[0] == "wait" && float.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float seconds)) Wait(seconds);
                 else if (line.Trim() == "key space")
                 {
@@ -39,18 +41,43 @@ public static class Program
         }
     }
 
-    /// <summary>Calls the button handler of that name, of the chest panel or else of the popup, as a UIButton would.</summary>
-    static void Tap(FreeChestUI panel, string handler)
+    /// <summary>Taps the button of that handler, as a UIButton calls it, if the button is on screen.</summary>
+    static void Tap(string handler)
     {
-        foreach (object target in new object[] { panel, Singleton<UIPopup>.instance })
+        KeyValuePair<GameObject, MonoBehaviour> button;
+        if (!MenuScene.buttons.TryGetValue(handler, out button))
         {
-            MethodInfo method = target.GetType().GetMethod(handler, Type.EmptyTypes);
-            if (method == null) continue;
-            method.Invoke(target, null);
-            PlayerLoop.Step(FRAME);
+            Console.WriteLine("no button handler " + handler);
             return;
         }
-        Console.WriteLine("no button handler " + handler);
+        if (!OnScreen(button.Key))
+        {
+            Console.WriteLine(handler + ": the button is not on screen");
+            return;
+        }
+        MethodInfo method = button.Value.GetType().GetMethods().First(m => m.Name == handler && m.GetParameters().All(p => p.IsOptional));
+        try
+        {
+            method.Invoke(button.Value, method.GetParameters().Select(p => p.DefaultValue).ToArray());
+        }
+        catch (TargetInvocationException e)
+        {
+            Console.Error.WriteLine(e.InnerException);
+        }
+        PlayerLoop.Step(FRAME);
+    }
+
+    /// <summary>Active, and under no open popup that lies over it.</summary>
+    static bool OnScreen(GameObject button)
+    {
+        if (!button.activeInHierarchy) return false;
+        for (int i = MenuScene.popups.Length - 1; i >= 0; i--)
+        {
+            for (Transform t = button.transform; t != null; t = t.parent)
+                if (t.gameObject == MenuScene.popups[i]) return true;
+            if (MenuScene.popups[i].activeInHierarchy) return false;
+        }
+        return true;
     }
 
     /// <summary>Runs frames for that many real seconds.</summary>
@@ -71,10 +98,11 @@ public static class Program
         Console.WriteLine("gold: " + Profile.instance.gold + "  crystals: " + Profile.instance.crystals);
     }
 
-    /// <summary>Every active part that shows a text (a label faded out shows none).</summary>
+    /// <summary>Every active part that shows a text (a label faded out shows none, a part whose tween was played back shows nothing).</summary>
     static void Print(GameObject go, string path)
     {
-        if (!go.activeSelf) return;
+        var tween = go.GetComponent<UITweener>();
+        if (!go.activeSelf || tween != null && tween.direction < 0 && tween.tweenFactor == 0) return;
         var label = go.GetComponent<UILabel>();
         if (label != null && label.text != "" && label.alpha > 0) Console.WriteLine(path + ": " + label.text.Replace("\n", " | "));
         for (int i = 0; i < go.transform.childCount; i++)

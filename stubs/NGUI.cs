@@ -81,6 +81,9 @@ public class UITweener : MonoBehaviour
 
     int m_direction;
 
+    /// <summary>1 once played forward, -1 once played back, 0 before either.</summary>
+    public int direction { get { return m_direction; } }
+
     public float tweenFactor { get; private set; }
 
     public void PlayForward() { Play(1); }

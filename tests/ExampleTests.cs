@@ -23,11 +23,12 @@ public class ExampleTests : IDisposable
     {
         File.WriteAllText(m_save, "{ \"gold\": 100, \"chest0\": 0 }");
         var output = new StringWriter();
-        Console.SetIn(new StringReader("tap ChestSlot1\nkey space\nwait 3.5\nquit\n"));
+        Console.SetIn(new StringReader("tap ChestSlot1\ntap ChestSlot1\nkey space\nwait 3.5\nquit\n"));
         Console.SetOut(output);
         Program.Main(new[] { m_save });
         string shown = output.ToString();
         Assert.Contains("FreeChestUI/Slot1/Chest/Status: [00FF00]Готово!", shown);
+        Assert.Contains("ChestSlot1: the button is not on screen", shown);
         Assert.Contains("FreeChestUI/Popup/Rewards/Reward: +", shown);
         Assert.Contains("FreeChestUI/Slot1/Empty: (empty)", shown);
         Assert.Contains("FreeChestUI/NewChest/NewBadge/Amount: +10", shown);
