@@ -38,6 +38,8 @@ public static class Program
                 else Console.WriteLine("commands: tap NAME | wait SECONDS | key space | quit");
                 Show(panel);
             }
+            // The engine writes the player's prefs to disk when the application quits.
+            PlayerPrefs.Save();
         }
     }
 

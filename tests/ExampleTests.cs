@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -21,9 +22,10 @@ public class ExampleTests : IDisposable
     [Fact]
     public void TypedLinesPlayTheSavedGame()
     {
-        File.WriteAllText(m_save, "{ \"gold\": 100, \"chest0\": 0 }");
+        File.WriteAllText(m_save, "{ \"gold\": 100, \"chest0\": 0, \"chest1\": 2 }");
         var output = new StringWriter();
-        Console.SetIn(new StringReader("tap ChestSlot1\ntap ChestSlot1\nkey space\nwait 3.5\nquit\n"));
+        string rewards = string.Concat(Enumerable.Repeat("wait 0.5\ntap NextReward\n", 6));
+        Console.SetIn(new StringReader("tap ChestSlot1\ntap ChestSlot1\nkey space\nwait 3.5\n" + rewards + "tap ChestSlot2\ntap UnlockChest\nquit\n"));
         Console.SetOut(output);
         Program.Main(new[] { m_save });
         string shown = output.ToString();
@@ -35,5 +37,6 @@ public class ExampleTests : IDisposable
         PlayerPrefs.UseFile(m_save);
         Assert.True(Profile.instance.gold > 100);
         Assert.Equal(-1, PlayerPrefs.GetInt("chest0", -1));
+        Assert.Equal(0, PlayerPrefs.GetInt("chestOpenSlot_value", -1));
     }
 }
