@@ -46,6 +46,10 @@ public class ChestPanelTests : IDisposable
         Assert.Equal("[00FF00]Готово!", Text("Slot2/Chest/Status"));
         Assert.True(Active("Slot3/Empty"));
         Assert.False(Active("Slot3/Chest"));
+        m_panel.ChestSlot2();
+        m_panel.Hide();
+        m_panel.ChestSlot1();
+        Assert.True(Active("Popup/Contents/Crystals"));
     }
 
     [Fact]
@@ -153,6 +157,7 @@ public class ChestPanelTests : IDisposable
         Frames(5f);
         Assert.False(Active("NewChest/NewBadge"));
         Assert.Equal("30/100", GameObject("NGSetupMatch/Badges").GetComponent<UILabel>().text);
+        Assert.False(m_panel.inAnimation);
     }
 }
 

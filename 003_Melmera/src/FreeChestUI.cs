@@ -253,6 +253,7 @@ public class FreeChestUI : AbsNGUIPanel
 				m_slots[m_newChestSlot.Value].m_chest.depth = m_newChestOriginalDepth;
 				m_newChestSlot = null;
 			}
+			else m_newChestTween.gameObject.SetActive(false);
 		}
 	}
 
@@ -885,6 +886,7 @@ public class FreeChestUI : AbsNGUIPanel
 		if (m_curChest.content.goldRange != null && m_curChest.content.goldRange.Length > 1)
 		{
 			m_labels[7].text = m_curChest.content.goldRange[0] + " - " + m_curChest.content.goldRange[1];
+			m_labels[7].transform.parent.gameObject.SetActive(true);
 		}
 		else
 		{
@@ -893,6 +895,7 @@ public class FreeChestUI : AbsNGUIPanel
 		if (m_curChest.content.gemRange != null && m_curChest.content.gemRange.Length > 1)
 		{
 			m_labels[8].text = m_curChest.content.gemRange[0] + " - " + m_curChest.content.gemRange[1];
+			m_labels[8].transform.parent.gameObject.SetActive(true);
 		}
 		else
 		{
@@ -901,6 +904,7 @@ public class FreeChestUI : AbsNGUIPanel
 		if (m_curChest.content != null && m_curChest.content.dropTotalAmount > 0)
 		{
 			m_labels[9].text = m_curChest.content.dropTotalAmount.ToString();
+			m_labels[9].transform.parent.gameObject.SetActive(true);
 		}
 		else
 		{
