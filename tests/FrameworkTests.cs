@@ -60,6 +60,10 @@ public class TimerTests : IDisposable
         Pass(60);
         Assert.Equal(3, t.value);
         Assert.Contains("lives", updates);
+        GameTimer away = Create(max: 100000, id: "away");
+        away.Add(-100000);
+        Pass(30 * 24 * 3600);
+        Assert.Equal(43200, away.value);
     }
 
     [Fact]
@@ -68,6 +72,11 @@ public class TimerTests : IDisposable
         Create(GameTimerOptions.AutoSaveData).Add(-1);
         NewManager();
         Assert.Equal(2, Create(GameTimerOptions.AutoSaveData).value);
+        PlayerPrefs.SetString("lives_lostValueStamp", "");
+        NewManager();
+        GameTimer unstamped = Create(GameTimerOptions.AutoSaveData);
+        Pass(0);
+        Assert.Equal(2, unstamped.value);
     }
 
     [Fact]
@@ -79,6 +88,9 @@ public class TimerTests : IDisposable
         capped.Add(5); free.Add(5);
         Assert.Equal(3, capped.value);
         Assert.Equal(7, free.value);
+        Pass(600);
+        free.Add(-5);
+        Assert.Equal(2, free.value);
     }
 
     [Fact]
@@ -216,7 +228,7 @@ public class LogPrefixTests : IDisposable
         Assert.Equal("[<color=#80C74FFF>GameTimerManager</color>]", typeof(GameTimerManager).GetClassLogPrefix());
         Assert.Equal("[<color=#FFCD22FF>GameTimer</color>]", new GameObject().AddComponent<GameTimer>().GetObjectClassLogPrefix());
         Assert.Equal("[SomeService]", typeof(SomeService).GetClassLogPrefix());
-        Assert.Throws<NotImplementedException>(() => typeof(SomeUnclassified).GetClassLogPrefix());
+        Assert.Equal("[<color=#FFFFFFFF>SomeUnclassified</color>]", typeof(SomeUnclassified).GetClassLogPrefix());
     }
 }
 
@@ -241,11 +253,13 @@ public class IOUtilitiesTests : IDisposable
     {
         Directory.CreateDirectory(P("b"));
         File.WriteAllText(P("b", "x.png"), "old");
+        File.WriteAllText(P("a", "LICENSE"), "l");
         var existing = new List<string>();
         IOUtilities.DirectoryCopy(P("a"), P("b"), true, " .meta", true, (exists, source) => { if (exists) existing.Add(Path.GetFileName(source)); });
         Assert.Equal("new", File.ReadAllText(P("b", "x.png")));
         Assert.False(File.Exists(P("b", "x.meta")));
         Assert.True(File.Exists(P("b", "sub", "y.csv")));
+        Assert.True(File.Exists(P("b", "LICENSE")));
         Assert.Equal(new[] { "x.png" }, existing);
         Assert.Throws<IOException>(() => IOUtilities.DirectoryCopy(P("a"), P("b"), false, "", false, null));
         Assert.Throws<DirectoryNotFoundException>(() => IOUtilities.DirectoryCopy(P("none"), P("b"), false));
@@ -254,10 +268,11 @@ public class IOUtilitiesTests : IDisposable
     [Fact]
     public void FilesCountByCountAndIgnoreLists()
     {
-        Assert.Equal(3, IOUtilities.FilesCount(P("a"), true));
-        Assert.Equal(2, IOUtilities.FilesCount(P("a"), false));
+        File.WriteAllText(P("a", "LICENSE"), "l");
+        Assert.Equal(4, IOUtilities.FilesCount(P("a"), true));
+        Assert.Equal(3, IOUtilities.FilesCount(P("a"), false));
         Assert.Equal(2, IOUtilities.FilesCount(P("a"), true, "png, csv"));
-        Assert.Equal(2, IOUtilities.FilesCount(P("a"), true, "", ".meta"));
+        Assert.Equal(3, IOUtilities.FilesCount(P("a"), true, "", ".meta"));
         Assert.Equal(0, IOUtilities.FilesCount(P("a"), true, ".png", ".png"));
     }
 
@@ -266,12 +281,12 @@ public class IOUtilitiesTests : IDisposable
     {
         Directory.CreateDirectory(P("c"));
         File.WriteAllText(P("c", "y.csv"), "y");
-        File.WriteAllText(P("c", "z.txt"), "z");
+        File.WriteAllText(P("c", "z"), "z");
         var added = new List<string> { "kept" };
         var missing = new List<string>();
         IOUtilities.CompareDirectories(P("a"), P("c"), ref added, ref missing, "meta");
         Assert.Equal(new[] { "kept", P("a", "x.png") }, added);
-        Assert.Equal(new[] { P("c", "z.txt") }, missing);
+        Assert.Equal(new[] { P("c", "z") }, missing);
     }
 
     [Fact]
@@ -279,6 +294,7 @@ public class IOUtilitiesTests : IDisposable
     {
         Assert.True(IOUtilities.CheckExtensionCSV(".png", "jpg, .png"));
         Assert.False(IOUtilities.CheckExtensionCSV(".PNG", "png"));
-        Assert.Throws<ArgumentNullException>(() => IOUtilities.CheckExtensionCSV("", "png"));
+        Assert.False(IOUtilities.CheckExtensionCSV("", "png"));
+        Assert.Throws<ArgumentNullException>(() => IOUtilities.CheckExtensionCSV(".png", ""));
     }
 }

@@ -19,9 +19,8 @@ namespace Melmera
 
         public BetterArrayDrawer(string customIndexFormat, byte r, byte g, byte b, bool intervaled)
         {
-            // A color is set only when all three channels are above zero, so any zero channel,
-            // pure red for example, leaves color null.
-            if (r > 0 && g > 0 && b > 0)
+            // A color is set when any channel is above zero; 0, 0, 0 leaves color null.
+            if (r > 0 || g > 0 || b > 0)
             {
                 color = new Color32(r, g, b, 255);
             }

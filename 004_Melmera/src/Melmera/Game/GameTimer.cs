@@ -155,14 +155,14 @@ namespace Melmera.Game
                 if (m_onlyOnline && !dateTimeFeeder.synced) return;
 
                 System.TimeSpan timeSinceLost = dateTimeFeeder.UtcNow - m_lostValueTimeStamp;
-                int totalMilliscs = (int)timeSinceLost.TotalMilliseconds;
+                long totalMilliscs = (long)timeSinceLost.TotalMilliseconds;
 
                 // E.g. interval 60000 ms and 150000 ms elapsed with multiplier 1 gives 2 refills.
-                // A zero interval marks the timer full instead.
-                try { m_passedInterval = (totalMilliscs / m_intervalMilliseconds) * m_intervalMultiplier; } catch (System.OverflowException) { m_value = m_maxValue; } catch (System.DivideByZeroException) { m_value = m_maxValue; }
+                // A zero interval, or more refills than an int holds, marks the timer full instead.
+                try { m_passedInterval = checked((int)((totalMilliscs / m_intervalMilliseconds) * m_intervalMultiplier)); } catch (System.OverflowException) { m_value = m_maxValue; } catch (System.DivideByZeroException) { m_value = m_maxValue; }
 
                 // Time to the next refill: 60000 - (150000 % 60000) = 30000 ms.
-                try { m_remainingSpan = new System.TimeSpan(0, 0, 0, 0, m_intervalMilliseconds - (totalMilliscs % m_intervalMilliseconds)); } catch (System.DivideByZeroException) { m_remainingSpan = default(System.TimeSpan); }
+                try { m_remainingSpan = new System.TimeSpan(0, 0, 0, 0, (int)(m_intervalMilliseconds - (totalMilliscs % m_intervalMilliseconds))); } catch (System.DivideByZeroException) { m_remainingSpan = default(System.TimeSpan); }
 
                 // Once the earned refills reach max, Set folds them in and restarts the clock.
                 if (value >= m_maxValue)
@@ -208,7 +208,7 @@ namespace Melmera.Game
             if (value == 0 || !m_initialized) return;
             // The clock starts only when a loss drops the value from full. Further losses keep the
             // older timestamp, so refills already under way are not lost.
-            if (value < 0 && m_value == m_maxValue) m_lostValueTimeStamp = Singleton<GameTimerManager>.instance.dateTimeFeeder.UtcNow;
+            if (value < 0 && m_value >= m_maxValue) m_lostValueTimeStamp = Singleton<GameTimerManager>.instance.dateTimeFeeder.UtcNow;
 
             m_value += value;
             if (this.value >= m_maxValue)
@@ -268,8 +268,10 @@ namespace Melmera.Game
                         // With nothing saved, the timer starts full.
                         m_value = PlayerPrefs.GetInt(m_id + PP_VALUE, m_maxValue);
                         System.DateTime stamp = Singleton<GameTimerManager>.instance.dateTimeFeeder.UtcNow;
-                        // Parses the string written by SaveData's DateTime.ToString.
-                        System.DateTime.TryParse(PlayerPrefs.GetString(m_id + PP_LOSTSTAMP), out stamp);
+                        // Parses the string written by SaveData's DateTime.ToString; the current
+                        // time stays when it is missing or does not parse.
+                        System.DateTime parsed;
+                        if (System.DateTime.TryParse(PlayerPrefs.GetString(m_id + PP_LOSTSTAMP), out parsed)) stamp = parsed;
                         m_lostValueTimeStamp = stamp;
                         // The saved interval is restored only for dynamic timers; otherwise the
                         // Init interval wins.

@@ -205,15 +205,17 @@ namespace Melmera.Game{
             foreach (string v in i.m_properties.Keys)
             {
                 c++;
-                r += v + (c == i.m_properties.Count ? "]\ncounters:[" : ", ");
+                r += v + (c == i.m_properties.Count ? "" : ", ");
             }
+            r += "]\ncounters:[";
 
             c = 0;
             foreach (GVCounter v in i.m_counters.Values)
             {
                 c++;
-                r += v.ToString() + (c == i.m_counters.Count ? "]" : ", ");
+                r += v.ToString() + (c == i.m_counters.Count ? "" : ", ");
             }
+            r += "]";
 
             return r;
         }

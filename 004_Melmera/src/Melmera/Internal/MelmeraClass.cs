@@ -59,10 +59,14 @@ namespace Melmera.Internal
                             break;
                         }
 
-                    // Unclassified, and any value not listed above, throws when a color is
-                    // requested.
+                    // Unclassified, and any value not listed above, is logged in white.
                     default:
-                        throw new System.NotImplementedException();
+                        {
+                            r = 255;
+                            g = 255;
+                            b = 255;
+                            break;
+                        }
                 }
 
                 return new Color32(r, g, b, 255);
@@ -77,7 +81,7 @@ namespace Melmera.Internal
 
     /// <summary>
     /// Values are single bits with 1 &lt;&lt; 5 unused. There is no [Flags]
-    /// attribute, and the color switch matches single values only.
+    /// attribute, and the color switch matches single values only; others are white.
     /// </summary>
     public enum GeneralClassType
     {

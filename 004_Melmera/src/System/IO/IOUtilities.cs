@@ -62,8 +62,6 @@ namespace System.IO
                 if (onFileAlreadyExist != null)
                     onFileAlreadyExist(File.Exists(tempPath), file.FullName);
 
-                // A file with no extension passes an empty string to CheckExtensionCSV, which
-                // throws when an ignore list is set.
                 file.CopyTo(tempPath, overwrite);
             }
 
@@ -197,10 +195,10 @@ namespace System.IO
         public static bool CheckExtensionCSV(string target, string CSExtensions)
         {
             //Returns true if string target has any extension of CSExtension.
-            if (string.IsNullOrEmpty(CSExtensions) || string.IsNullOrEmpty(target))
+            if (string.IsNullOrEmpty(CSExtensions) || target == null)
             {
-                // Throws on an empty list or empty target, not only null; callers check emptiness
-                // first.
+                // Throws on an empty list, not only null; callers check emptiness first. An empty
+                // target, a file with no extension, matches no entry.
                 throw new ArgumentNullException("Null parameters ar not valid (" + target + ", " + CSExtensions + ");");
             }
 
