@@ -59,6 +59,8 @@ public class ChestPanelTests : IDisposable
         Load(0, 1);
         m_panel.ChestSlot1();
         Assert.Equal("разбл. @1s", Text("Popup/Buttons/Unlock/Label"));
+        m_panel.OpenChest();
+        Assert.NotNull(Profile.instance.GetChest(0));
         m_panel.UnlockChest();
         Assert.Equal(0, m_panel.unlockingSlot);
         Assert.False(m_panel.inScreen);

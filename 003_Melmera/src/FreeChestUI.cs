@@ -544,7 +544,7 @@ public class FreeChestUI : AbsNGUIPanel
 		Debug.Log("force " + force + " slot " + (m_curSlot == null ? -1 : m_curSlot.Value) +" chest " + (m_curChest != null ? m_curChest.chest.id + " " + m_curChest.chest.name : "null"));
 		if (m_timer != null && !m_opened)
 		{
-			if (m_timer.value >= 1 || force || m_curChest.chest.openSecconds <= 0)
+			if ((m_timer.value >= 1 && m_curSlot == unlockingSlot) || force || m_curChest.chest.openSecconds <= 0)
 			{
 				if (this.lastPanel is NGCharacterSelectionUI && (this.lastPanel as NGCharacterSelectionUI).heroSelected)
 				{
