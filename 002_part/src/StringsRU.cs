@@ -341,9 +341,9 @@ public class StringsRU : Strings
 		SKILL_EFFECT_ATTACK					= "Атака";
 		// Armor label.
 		SKILL_EFFECT_ARMOR					= "Броня";
-		// The value begins with a literal "n". The same text is copied by hand into the
-		// Many-Pointed Charm strings, so a change here must be repeated there.
-		SKILL_EFFECT_SKILL_COOLDOWNS					= "nВосстановление умения";
+		// Skill-cooldown label. The same text is copied by hand into the Many-Pointed Charm
+		// strings, so a change here must be repeated there.
+		SKILL_EFFECT_SKILL_COOLDOWNS					= "Восстановление умения";
 		// HP label.
 		SKILL_EFFECT_HP						= "HP";
 		// HP per second label.
@@ -1783,7 +1783,8 @@ public class StringsRU : Strings
 																					"[#FFA500]Permanent Equipment[#FFFFFF]\nAttack: +13 (max)\nMovement: 34 (max)\nTeleport Cooldown: 25s(max)"},
 																    "These insidious weapons aid a Hero in both approaching and slaying his quarry",
 																	new SkillStatsStrings[] {
-																		 new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[] {"2", "6", "11", "16", "20"}),
+																		 new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[] {"1", "3", "7", "10", "13"}),
+																		 new SkillStatsStrings(SKILL_EFFECT_MOVEMENT, new string[] {"7", "15", "17", "25", "34"}),
 																	}
 													               ),
 								  new ItemStrings (ITEM_LIFE_PENDANT_NAME,                    
@@ -1799,7 +1800,8 @@ public class StringsRU : Strings
 																		"[#FFA500]Permanent Equipment[#FFFFFF]\nMax HP: 18(max)\nHP Per Second: +9(max)"},
 							                       "This Pendant empowers a Hero to regenerate constantly in the battlefield",
 												   new SkillStatsStrings[] {
-																			new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[] {"2", "6", "11", "16", "20"})
+																			new SkillStatsStrings(SKILL_EFFECT_MAX_HP, new string[] {"0", "6", "10", "14", "18"}),
+																			new SkillStatsStrings(SKILL_EFFECT_HPS, new string[] {"1", "3", "5", "7", "9"})
 																	        }
 							                       ),
 								  new ItemStrings (ITEM_FIRE_STAFF_NAME,                      
@@ -1815,7 +1817,8 @@ public class StringsRU : Strings
 																		"[#FFA500]Permanent Equipment[#FFFFFF]\nSkill Cooldowns: +37(max)\nFireball Damage: 74(max)\nFireball Cooldown: 45s"},
 							                       "These Staves allow a Hero to cast Skills more often, and are also capable of throwing potent fireballs",
 								                   new SkillStatsStrings[] {
-																			new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[] {"2", "6", "11", "16", "20"})
+																			new SkillStatsStrings(SKILL_EFFECT_SKILL_COOLDOWNS, new string[] {"5", "13", "21", "29", "37"}),
+																			new SkillStatsStrings(SKILL_EFFECT_DAMAGE, new string[] {"10", "26", "42", "58", "74"})
 																	       }
 												   ),
 								  new ItemStrings (ITEM_SCROLL_OF_GEOMANCY_NAME,              
@@ -1831,7 +1834,8 @@ public class StringsRU : Strings
 																		"[#FFA500]Permanent Equipment[#FFFFFF]\nMovement: +68(max)\nSkill Cooldowns: +48(max)\nReturn to Altar\nCooldown: 20s(max)"},
 							                       "These mysterious scrolls allow a hero to both move and cast spells faster, and allow him to teleport to his Source",
 								                   new SkillStatsStrings[] {
-																			new SkillStatsStrings(SKILL_EFFECT_ATTACK, new string[] {"2", "6", "11", "16", "20"})
+																			new SkillStatsStrings(SKILL_EFFECT_MOVEMENT, new string[] {"7", "21", "36", "51", "68"}),
+																			new SkillStatsStrings(SKILL_EFFECT_SKILL_COOLDOWNS, new string[] {"3", "12", "24", "37", "48"})
 																	       }
 								                  ),
 								  new ItemStrings (ITEM_NEXUS_SWORD_NAME,                     
@@ -1885,16 +1889,16 @@ public class StringsRU : Strings
 																	       }
 								                   ),
 								  new ItemStrings (ITEM_MANY_POINTED_CHARM_NAME,              
-									                new string[] {"[#FFA500]Permanent Equipment[#FFFFFF]\nnВосстановление умения: +13",
-																	"[#FFA500]Permanent Equipment[#FFFFFF]\nnВосстановление умения: +32\nHP: +10",
-																	"[#FFA500]Permanent Equipment[#FFFFFF]\nnВосстановление умения: +44\nHP: +21\nПеремещение: +6",
-																	"[#FFA500]Permanent Equipment[#FFFFFF]\nnВосстановление умения: +52\nHP: +27\nПеремещение: +13\nАтака: +1",
-																	"[#FFA500]Permanent Equipment[#FFFFFF]\nnВосстановление умения: +60\nHP: +33\nПеремещение: +18\nАтака: +3"},
-								                new string[] {"[#FFA500]Permanent Equipment[#FFFFFF]\nnВосстановление умения: +13 (+32)\nHP: 0 (+10)",
-																"[#FFA500]Permanent Equipment[#FFFFFF]\nnВосстановление умения: +32 (+44)\nHP: +10 (+21)\nПеремещение: 0(+6)",
-																"[#FFA500]Permanent Equipment[#FFFFFF]\nnВосстановление умения: +44 (+52)\nHP: +21 (+27)\nПеремещение: +6 (+13)\nАтака: 0 (+1)",
-																"[#FFA500]Permanent Equipment[#FFFFFF]\nnВосстановление умения: +52 (+60)\nHP: +27 (+33)\nПеремещение: +13 (+18)\nАтака: +1 (+3)",
-																"[#FFA500]Permanent Equipment[#FFFFFF]\nnВосстановление умения: +60 (max)\nHP: +33 (max)\nПеремещение: +18 (max)\nАтака: +3 (max)"},
+									                new string[] {"[#FFA500]Permanent Equipment[#FFFFFF]\nВосстановление умения: +13",
+																	"[#FFA500]Permanent Equipment[#FFFFFF]\nВосстановление умения: +32\nHP: +10",
+																	"[#FFA500]Permanent Equipment[#FFFFFF]\nВосстановление умения: +44\nHP: +21\nПеремещение: +6",
+																	"[#FFA500]Permanent Equipment[#FFFFFF]\nВосстановление умения: +52\nHP: +27\nПеремещение: +13\nАтака: +1",
+																	"[#FFA500]Permanent Equipment[#FFFFFF]\nВосстановление умения: +60\nHP: +33\nПеремещение: +18\nАтака: +3"},
+								                new string[] {"[#FFA500]Permanent Equipment[#FFFFFF]\nВосстановление умения: +13 (+32)\nHP: 0 (+10)",
+																"[#FFA500]Permanent Equipment[#FFFFFF]\nВосстановление умения: +32 (+44)\nHP: +10 (+21)\nПеремещение: 0(+6)",
+																"[#FFA500]Permanent Equipment[#FFFFFF]\nВосстановление умения: +44 (+52)\nHP: +21 (+27)\nПеремещение: +6 (+13)\nАтака: 0 (+1)",
+																"[#FFA500]Permanent Equipment[#FFFFFF]\nВосстановление умения: +52 (+60)\nHP: +27 (+33)\nПеремещение: +13 (+18)\nАтака: +1 (+3)",
+																"[#FFA500]Permanent Equipment[#FFFFFF]\nВосстановление умения: +60 (max)\nHP: +33 (max)\nПеремещение: +18 (max)\nАтака: +3 (max)"},
 							                   "Initially helpful in using Skills, these charms grant a hero a further bonus with each improvement",
 								               new SkillStatsStrings[] {
 																	    new SkillStatsStrings(SKILL_EFFECT_SKILL_COOLDOWNS, new string[] {"13", "32", "44", "52", "60"}),
