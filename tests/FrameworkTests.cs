@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using Melmera;
 using Melmera.Game;
@@ -77,6 +78,16 @@ public class TimerTests : IDisposable
         GameTimer unstamped = Create(GameTimerOptions.AutoSaveData);
         Pass(0);
         Assert.Equal(2, unstamped.value);
+        CultureInfo culture = CultureInfo.CurrentCulture;
+        m_clock.UtcNow = new DateTime(2026, 3, 4, 12, 0, 0, DateTimeKind.Utc);
+        CultureInfo.CurrentCulture = new CultureInfo("en-US");
+        Create(GameTimerOptions.AutoSaveData, id: "local").Add(-1);
+        CultureInfo.CurrentCulture = new CultureInfo("en-GB");
+        NewManager();
+        GameTimer moved = Create(GameTimerOptions.AutoSaveData, id: "local");
+        Pass(0);
+        CultureInfo.CurrentCulture = culture;
+        Assert.Equal(2, moved.value);
     }
 
     [Fact]

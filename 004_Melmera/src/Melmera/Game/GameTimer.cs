@@ -268,10 +268,11 @@ namespace Melmera.Game
                         // With nothing saved, the timer starts full.
                         m_value = PlayerPrefs.GetInt(m_id + PP_VALUE, m_maxValue);
                         System.DateTime stamp = Singleton<GameTimerManager>.instance.dateTimeFeeder.UtcNow;
-                        // Parses the string written by SaveData's DateTime.ToString; the current
-                        // time stays when it is missing or does not parse.
+                        // Parses the string written by SaveData's DateTime.ToString, both in the
+                        // invariant culture; the current time stays when it is missing or does not
+                        // parse.
                         System.DateTime parsed;
-                        if (System.DateTime.TryParse(PlayerPrefs.GetString(m_id + PP_LOSTSTAMP), out parsed)) stamp = parsed;
+                        if (System.DateTime.TryParse(PlayerPrefs.GetString(m_id + PP_LOSTSTAMP), System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out parsed)) stamp = parsed;
                         m_lostValueTimeStamp = stamp;
                         // The saved interval is restored only for dynamic timers; otherwise the
                         // Init interval wins.
@@ -289,7 +290,7 @@ namespace Melmera.Game
                     {
                         // Only LOCAL is handled; other locations neither save nor load.
                         PlayerPrefs.SetInt(m_id + PP_VALUE, m_value);
-                        PlayerPrefs.SetString(m_id + PP_LOSTSTAMP, m_lostValueTimeStamp.ToString());
+                        PlayerPrefs.SetString(m_id + PP_LOSTSTAMP, m_lostValueTimeStamp.ToString(System.Globalization.CultureInfo.InvariantCulture));
                         if (m_dynamicSpan) PlayerPrefs.SetInt(m_id + PP_INTERVAL, m_intervalMilliseconds);
                         break;
                     }
