@@ -273,7 +273,6 @@ public class FreeChestUI : AbsNGUIPanel
 	{
 		anim.Play(animName);
 		yield return null;
-		AnimatorStateInfo info = anim.GetCurrentAnimatorStateInfo(0);
 		while (!anim.GetCurrentAnimatorStateInfo(0).IsName(animName)) yield return null;
 		while (anim.GetCurrentAnimatorStateInfo(0).normalizedTime < 1) yield return null;
 		if (onComplete != null && !anim.IsInTransition(0))
@@ -363,7 +362,7 @@ public class FreeChestUI : AbsNGUIPanel
 		m_newBadgeTweenScale.PlayForward();
 		m_newBadgeProgress.value = cur / 100;
 		m_newBadgeFill.color = (m_newBadgeProgress.value < 1 ? Color.white : Color.green);
-		m_newBadgeLabels[0].text = Fa.faConvert(cur.ToString()) + "/" + Fa.faConvert(((byte)100).ToString());
+		m_newBadgeLabels[0].text = Fa.faConvert(cur.ToString()) + "/" + Fa.faConvert(100.ToString());
 		m_newBadgeTweenPosition.gameObject.SetActive(true);
 		yield return new WaitForUnscaledSeconds(0.84f);
 		AudioManager.instance.Play(m_clips[2]);
@@ -561,17 +560,17 @@ public class FreeChestUI : AbsNGUIPanel
 				LootDrop[] drops = m_chestData.OpenChest(m_curChest.chestStats.id,(LootTag)m_curChest.chestStats.tag);
 				m_rewards.Clear();
 				m_lastCardAmount.Clear();
-				int reward = (int)UnityEngine.Random.Range(m_curChest.content.goldRange[0], m_curChest.content.goldRange[1]);
+				int reward = UnityEngine.Random.Range(m_curChest.content.goldRange[0], m_curChest.content.goldRange[1]);
 				if (reward > 0)
 				{
-					m_rewards.Add((ushort)65535, reward);
-					Profile.instance.AddGold(m_rewards[(ushort)65535], true);
+					m_rewards.Add(65535, reward);
+					Profile.instance.AddGold(m_rewards[65535], true);
 				}
-				reward = m_curChest.content.gemRange.Length <= 1 ? 0 : (int)UnityEngine.Random.Range(m_curChest.content.gemRange[0], m_curChest.content.gemRange[1]);
+				reward = m_curChest.content.gemRange.Length <= 1 ? 0 : UnityEngine.Random.Range(m_curChest.content.gemRange[0], m_curChest.content.gemRange[1]);
 				if (reward > 0)
 				{
-					m_rewards.Add((ushort)65534, reward);
-					Profile.instance.AddCrystals(m_rewards[(ushort)65534], true);
+					m_rewards.Add(65534, reward);
+					Profile.instance.AddCrystals(m_rewards[65534], true);
 				}
 				for (int i = 0, i_max = drops.Length; i < i_max; i++)
 				{

@@ -276,7 +276,7 @@ namespace Melmera.Game
                         m_lostValueTimeStamp = stamp;
                         // The saved interval is restored only for dynamic timers; otherwise the
                         // Init interval wins.
-                        if (m_dynamicSpan) m_intervalMilliseconds = (int)PlayerPrefs.GetInt(m_id + PP_INTERVAL, m_intervalMilliseconds);
+                        if (m_dynamicSpan) m_intervalMilliseconds = PlayerPrefs.GetInt(m_id + PP_INTERVAL, m_intervalMilliseconds);
                         break;
                     }
             }

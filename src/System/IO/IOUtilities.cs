@@ -144,13 +144,10 @@ namespace System.IO
             // a and b counts as present in both.
             IEqualityComparer<FileInfo> fileInfoComparer = new FileInfoNameComparer();
             var list = new List<string>();
-            
-            IEnumerable<FileInfo> fileListA = listA.Select(file => file);
-            IEnumerable<FileInfo> fileListB = listB.Select(file => file);
 
             // Except yields each distinct name once, so only the first file with a given name in a
             // is reported.
-            foreach (var item in fileListA.Except(fileListB, fileInfoComparer))
+            foreach (var item in listA.Except(listB, fileInfoComparer))
             {
                 list.Add(item.FullName);
             }
@@ -159,7 +156,7 @@ namespace System.IO
             newFiles.AddRange(list);
             list.Clear();
             
-            foreach (var item in fileListB.Except(fileListA, fileInfoComparer))
+            foreach (var item in listB.Except(listA, fileInfoComparer))
             {
                 // Except already returns distinct names, so this check only drops full paths
                 // repeated within this pass.
